@@ -611,5 +611,362 @@ namespace EVAL_ADA4558_UI
             // method here.
             PGA_DAC_1_2_write_btn.Enabled = true;
         }
+        /// <summary>
+        /// The registers below follow the same steps. Each one is written with the width of its
+        /// read: SysReg_Write where the read goes through the 16-bit frame, SysReg_Write_4Byte
+        /// where it goes through the 32-bit frame (0xBC onwards).
+        /// </summary>
+        private async Task ADC_Data_Pres_write_Method()
+        {
+            ADC_Data_Pres_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x90_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x90, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ADC_Data_Pres_write_btn.Enabled = true;
+        }
+        private async Task ADC_Data_temp_write_Method()
+        {
+            ADC_Data_temp_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x91_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x91, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ADC_Data_temp_write_btn.Enabled = true;
+        }
+        private async Task ADC_data_extTs_write_Method()
+        {
+            ADC_data_extTs_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x92_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x92, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ADC_data_extTs_write_btn.Enabled = true;
+        }
+        private async Task ADC_Data_ExtTs_Ref_write_Method()
+        {
+            ADC_Data_ExtTs_Ref_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x93_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x93, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ADC_Data_ExtTs_Ref_write_btn.Enabled = true;
+        }
+        private async Task ADC_Data_Pres_S1_write_Method()
+        {
+            ADC_Data_Pres_S1_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x94_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x94, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ADC_Data_Pres_S1_write_btn.Enabled = true;
+        }
+        private async Task PGA_VICM_write_Method()
+        {
+            PGA_VICM_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0x64_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0x64, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            PGA_VICM_write_btn.Enabled = true;
+        }
+        private async Task PGA_DAC_3_4_write_Method()
+        {
+            PGA_DAC_3_4_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xB3_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0xB3, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            PGA_DAC_3_4_write_btn.Enabled = true;
+        }
+        private async Task PGA_DAC_5_write_Method()
+        {
+            PGA_DAC_5_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xB4_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0xB4, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            PGA_DAC_5_write_btn.Enabled = true;
+        }
+        private async Task ExtTs_Gain_write_Method()
+        {
+            ExtTs_Gain_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xB5_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0xB5, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ExtTs_Gain_write_btn.Enabled = true;
+        }
+        private async Task ExtTs_Isnk_write_Method()
+        {
+            ExtTs_Isnk_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xB6_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0xB6, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ExtTs_Isnk_write_btn.Enabled = true;
+        }
+        private async Task EEPROM_Status_write_Method()
+        {
+            EEPROM_Status_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xBB_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write(0xBB, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            EEPROM_Status_write_btn.Enabled = true;
+        }
+        private async Task Fault_Status_write_Method()
+        {
+            Fault_Status_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xBC_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xBC, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Fault_Status_write_btn.Enabled = true;
+        }
+        private async Task Fault_Enables_write_Method()
+        {
+            Fault_Enables_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xBD_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xBD, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Fault_Enables_write_btn.Enabled = true;
+        }
+        private async Task Fault_Log_Enables_Method()
+        {
+            Fault_Log_Enables_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xBE_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xBE, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Fault_Log_Enables_write_btn.Enabled = true;
+        }
+        private async Task Silicon_Rev_ID_write_Method()
+        {
+            Silicon_Rev_ID_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD0_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD0, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Silicon_Rev_ID_write_btn.Enabled = true;
+        }
+        private async Task Wafer_Info1_write_Method()
+        {
+            Wafer_Info1_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD1_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD1, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Wafer_Info1_write_btn.Enabled = true;
+        }
+        private async Task Wafer_Info2_write_Method()
+        {
+            Wafer_Info2_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD2_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD2, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Wafer_Info2_write_btn.Enabled = true;
+        }
+        private async Task Software_Rev_write_Method()
+        {
+            Software_Rev_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD3_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD3, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Software_Rev_write_btn.Enabled = true;
+        }
+        private async Task Probe2_Datacode_write_Method()
+        {
+            Probe2_Datacode_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD4_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD4, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Probe2_Datacode_write_btn.Enabled = true;
+        }
+        private async Task Test1_Datacode_write_Method()
+        {
+            Test1_Datacode_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD5_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD5, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Test1_Datacode_write_btn.Enabled = true;
+        }
+        private async Task Test2_Datacode_write_Method()
+        {
+            Test2_Datacode_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD6_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD6, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Test2_Datacode_write_btn.Enabled = true;
+        }
+        private async Task Test3_Datacode_write_Method()
+        {
+            Test3_Datacode_write_btn.Enabled = false;
+            MemMap_SysReg_WriteResult_tbox.Text = "";
+            int wtvalue = 0;
+            if (int.TryParse(LIN_Reg_0xD7_tbox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out wtvalue))
+            {
+                bool result = await SysReg_Write_4Byte(0xD7, (uint)wtvalue);
+                MemMap_SysReg_WriteResult_tbox.Text = result.ToString();
+            }
+            else
+            {
+                MessageBox.Show("Error reading data input", "Input check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            Test3_Datacode_write_btn.Enabled = true;
+        }
     }
 }

@@ -417,6 +417,19 @@ namespace EVAL_ADA4558_UI
 
         #endregion
 
+        #region Shared resources (set by passSharedResources and passSharedMethods)
+
+        private SerialPort serialCOM_Port;
+        private ADA4558 ada4558Model;
+        private DiagFrame ada4558DiagFrames;
+        private EEPROM EEPROM_data_memMap;
+        private SysRegisters LIN_Registers_memMap;
+        private Action LIN_Frame_Displayed_Clear;
+        private Action<byte[]> LIN_Frame_Request_Display;
+        private Action<byte[]> sendDiagFrame;
+
+        #endregion
+
         #region Accessible methods from other forms
 
         /// <summary>
