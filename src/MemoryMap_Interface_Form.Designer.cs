@@ -190,7 +190,7 @@ namespace EVAL_ADA4558_UI
         {
             this.SuspendLayout();
             this.Text = "ADA4558 Memory Map";
-            this.ClientSize = new Size(760, 640);
+            this.ClientSize = new Size(780, 640);
             this.AutoScroll = true;
             this.Load += new EventHandler(this.MemoryMap_Interface_Form_Load);
 
@@ -203,13 +203,13 @@ namespace EVAL_ADA4558_UI
             memInterface_ReadAll_EEPROM_btn = NewButton(this, "Read all", 310, 10, 90, memInterface_ReadAll_EEPROM_btn_Click);
             memInterface_WriteAll_EEPROM_btn = NewButton(this, "Write all", 410, 10, 90, memInterface_WriteAll_EEPROM_btn_Click);
 
-            Mem_Interface_SysReg_Result_lbl = NewLabel(this, "Write result:", 510, 14, 90);
+            Mem_Interface_SysReg_Result_lbl = NewLabel(this, "Write result:", 530, 14, 90);
             Mem_Interface_SysReg_Result_lbl.Name = "Mem_Interface_SysReg_Result_lbl";
-            MemMap_SysReg_WriteResult_tbox = NewTextBox(this, "MemMap_SysReg_WriteResult_tbox", 600, 11, 70);
+            MemMap_SysReg_WriteResult_tbox = NewTextBox(this, "MemMap_SysReg_WriteResult_tbox", 620, 11, 70);
             MemMap_SysReg_WriteResult_tbox.ReadOnly = true;
-            Mem_Interface_EEPROM_Result_lbl = NewLabel(this, "Write result:", 510, 14, 90);
+            Mem_Interface_EEPROM_Result_lbl = NewLabel(this, "Write result:", 530, 14, 90);
             Mem_Interface_EEPROM_Result_lbl.Name = "Mem_Interface_EEPROM_Result_lbl";
-            MemMap_EEPROMwriteResult_tbox = NewTextBox(this, "MemMap_EEPROMwriteResult_tbox", 600, 11, 70);
+            MemMap_EEPROMwriteResult_tbox = NewTextBox(this, "MemMap_EEPROMwriteResult_tbox", 620, 11, 70);
             MemMap_EEPROMwriteResult_tbox.ReadOnly = true;
 
             RegisterRow(0x00, "Pressure_Coeff_0", out LIN_Reg_0x00_tbox, P_Coeff0_Read_Click, out P_Coeff0_write_btn, P_Coeff0_write_btn_Click);
@@ -258,10 +258,10 @@ namespace EVAL_ADA4558_UI
             RegisterRow(0xD5, "Test1_datacode", out LIN_Reg_0xD5_tbox, Test1_Datacode_read_btn_Click, out Test1_Datacode_write_btn, Test1_Datacode_write_btn_Click);
             RegisterRow(0xD6, "Test2_datacode", out LIN_Reg_0xD6_tbox, Test2_Datacode_read_btn_Click, out Test2_Datacode_write_btn, Test2_Datacode_write_btn_Click);
             RegisterRow(0xD7, "Test3_datacode", out LIN_Reg_0xD7_tbox, Test3_Datacode_read_btn_Click, out Test3_Datacode_write_btn, Test3_Datacode_write_btn_Click);
-            PGA_Gain_Value_LINreg_tbox = NewTextBox(this, "PGA_Gain_Value_LINreg_tbox", 485, LIN_Reg_0xB1_tbox.Top, 60);
+            PGA_Gain_Value_LINreg_tbox = NewTextBox(this, "PGA_Gain_Value_LINreg_tbox", 515, LIN_Reg_0xB1_tbox.Top, 60);
             PGA_Gain_Value_LINreg_tbox.ReadOnly = true;
 
-            groupBox_ADA4558EEPROM = new GroupBox { Name = "groupBox_ADA4558EEPROM", Text = "ADA4558 EEPROM", Location = new Point(5, 45), Size = new Size(560, registerRows * RowHeight + 15) };
+            groupBox_ADA4558EEPROM = new GroupBox { Name = "groupBox_ADA4558EEPROM", Text = "ADA4558 EEPROM", Location = new Point(5, 45), Size = new Size(580, registerRows * RowHeight + 15) };
             this.Controls.Add(groupBox_ADA4558EEPROM);
             groupBox_ADA4558EEPROM.BringToFront();
             NewLabel(groupBox_ADA4558EEPROM, "Data Hi", 120, 20, 60);
@@ -298,7 +298,7 @@ namespace EVAL_ADA4558_UI
             EEPROMRow(0x1D, out EEPROM_0x1D_dataHi_tbox, out EEPROM_0x1D_dataLo_tbox, out ReadFlash0x1D_Button, ReadFlash0x1D_Button_Click, out WriteFlash0x1D_Button, WriteFlash0x1D_Button_Click);
             EEPROMRow(0x1E, out EEPROM_0x1E_dataHi_tbox, out EEPROM_0x1E_dataLo_tbox, out ReadFlash0x1E_Button, ReadFlash0x1E_Button_Click, out WriteFlash0x1E_Button, WriteFlash0x1E_Button_Click);
 
-            groupBox_FileAccess = new GroupBox { Name = "groupBox_FileAccess", Text = "File", Location = new Point(580, 45), Size = new Size(160, 90) };
+            groupBox_FileAccess = new GroupBox { Name = "groupBox_FileAccess", Text = "File", Location = new Point(600, 45), Size = new Size(160, 90) };
             this.Controls.Add(groupBox_FileAccess);
             memInterface_LoadFromFile_btn = NewButton(groupBox_FileAccess, "Load from file", 10, 20, 140, memInterface_LoadFromFile_btn_Click);
             memInterface_WriteToFile_btn = NewButton(groupBox_FileAccess, "Save to file", 10, 52, 140, memInterface_WriteToFile_btn_Click);
@@ -316,10 +316,10 @@ namespace EVAL_ADA4558_UI
         private void RegisterRow(byte address, string caption, out TextBox box, EventHandler read, out Button write_btn, EventHandler write)
         {
             int y = 50 + registerRows++ * RowHeight;
-            NewLabel(this, "0x" + address.ToString("X2") + "  " + caption, 10, y + 4, 240);
-            box = NewTextBox(this, "LIN_Reg_0x" + address.ToString("X2") + "_tbox", 250, y, 100);
-            NewButton(this, "Read", 355, y, 60, read);
-            write_btn = NewButton(this, "Write", 420, y, 60, write);
+            NewLabel(this, "0x" + address.ToString("X2") + "  " + caption, 10, y + 4, 270);
+            box = NewTextBox(this, "LIN_Reg_0x" + address.ToString("X2") + "_tbox", 280, y, 100);
+            NewButton(this, "Read", 385, y, 60, read);
+            write_btn = NewButton(this, "Write", 450, y, 60, write);
         }
 
         /// <summary>
