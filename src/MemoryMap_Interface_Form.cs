@@ -469,7 +469,7 @@ namespace EVAL_ADA4558_UI
 
         /// <summary>
         /// Computes the checksum over frame bytes 1 through 8, skipping byte 0, so the frame must
-        /// hold at least 9 bytes. A running sum that reaches 0xFF or more has 255 taken off, which
+        /// hold at least 9 bytes. A running sum that goes above 0xFF has 255 taken off, which
         /// folds the carry back in. For example, 0x80 + 0x90 = 0x110 becomes 0x11.
         /// </summary>
         private byte calcChecksum(byte[] frame)
@@ -480,9 +480,7 @@ namespace EVAL_ADA4558_UI
             {
                 sum = sum + frame[i];
 
-                // The test is >= rather than >, so a running sum of exactly 0xFF also drops to 0
-                // here.
-                if (sum >= 0x000000FF)
+                if (sum > 0x000000FF)
                 {
                     sum = sum - 255;
                 }

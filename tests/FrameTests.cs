@@ -30,9 +30,9 @@ namespace EVAL_ADA4558_Tests
             // 7F + 06 + C3 = 0x148, the carry folded back: 0x49; + 0x10 = 0x59; inverted: 0xA6.
             Assert.Equal(new byte[] { 0x3C, 0x7F, 0x06, 0xC3, 0x10, 0x00, 0x00, 0x00, 0x00, 0xA6 }, frames.Read_System_Reg_32Bit.UUD_Frame);
 
-            // 7F + 06 + C1 = 0x146 -> 0x47; + B8 = exactly 0xFF, which drops to 0 too; inverted: 0xFF.
+            // 7F + 06 + C1 = 0x146 -> 0x47; + B8 = exactly 0xFF, which stays 0xFF; inverted: 0x00.
             frames.Test_Mode_Select.DATA1 = 0xB8;
-            Assert.Equal(0xFF, frames.Test_Mode_Select.UUD_Frame[9]);
+            Assert.Equal(0x00, frames.Test_Mode_Select.UUD_Frame[9]);
         }
 
         [Fact]

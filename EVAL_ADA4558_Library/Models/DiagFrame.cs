@@ -71,7 +71,7 @@ namespace EVAL_ADA4558_Library.Models
 
         /// <summary>
         /// The classic LIN checksum over bytes 1 to 8 (NAD to DATA5), by the rule of the form's
-        /// calcChecksum: a running sum that reaches 0xFF or more has 255 taken off, which folds
+        /// calcChecksum: a running sum that goes above 0xFF has 255 taken off, which folds
         /// the carry back in, and the result is inverted.
         /// </summary>
         public static byte Checksum(byte[] frame)
@@ -80,7 +80,7 @@ namespace EVAL_ADA4558_Library.Models
             for (int i = 1; i < 9; i++)
             {
                 sum = sum + frame[i];
-                if (sum >= 0xFF)
+                if (sum > 0xFF)
                 {
                     sum = sum - 255;
                 }
