@@ -756,29 +756,36 @@ namespace EVAL_ADA4558_UI
             // it.
             uint EEPROM_data = 0xFFFFFFFF;
 
-            // The request object is shared by every address, so the address has to be set here
-            // before each send.
-            ada4558DiagFrames.Read_EEPROM_Request.DATA1 = addr;
-            // The same frame is sent again on each retry, with the address byte still set to this
-            // address.
-            sendDiagFrame(ada4558DiagFrames.Read_EEPROM_Request.UUD_Frame);
-            await asyncDelaymS(200);
-
-            // Each retry depends on the positive-response flag. It is read after the wait, so a
-            // reply that comes later than the wait counts as no reply and another frame goes out.
-            if (!ada4558DiagFrames.UUD_Response_Positive)
+            await diagFrameLock.WaitAsync();
+            try
             {
+                // The request object is shared by every address, so the address has to be set here
+                // before each send.
+                ada4558DiagFrames.Read_EEPROM_Request.DATA1 = addr;
+                // The same frame is sent again on each retry, with the address byte still set to this
+                // address.
                 sendDiagFrame(ada4558DiagFrames.Read_EEPROM_Request.UUD_Frame);
-                await Task.Delay(300);
-            }
-            // This is the second and last retry. After it, the value is read from the map whether
-            // or not a positive reply was ever seen.
-            if (!ada4558DiagFrames.UUD_Response_Positive)
-            {
-                sendDiagFrame(ada4558DiagFrames.Read_EEPROM_Request.UUD_Frame);
-                await Task.Delay(300);
-            }
+                await asyncDelaymS(200);
 
+                // Each retry depends on the positive-response flag. It is read after the wait, so a
+                // reply that comes later than the wait counts as no reply and another frame goes out.
+                if (!ada4558DiagFrames.UUD_Response_Positive)
+                {
+                    sendDiagFrame(ada4558DiagFrames.Read_EEPROM_Request.UUD_Frame);
+                    await Task.Delay(300);
+                }
+                // This is the second and last retry. After it, the value is read from the map whether
+                // or not a positive reply was ever seen.
+                if (!ada4558DiagFrames.UUD_Response_Positive)
+                {
+                    sendDiagFrame(ada4558DiagFrames.Read_EEPROM_Request.UUD_Frame);
+                    await Task.Delay(300);
+                }
+            }
+            finally
+            {
+                diagFrameLock.Release();
+            }
 
             // The value is taken from the memory map even when no positive reply was flagged, so
             // the caller gets no sign that the read failed.

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.Ports;
+using System.Threading;
 using System.Threading.Tasks;
 using EVAL_ADA4558_Library.Models;
 using EVAL_ADA4558_Library;
@@ -262,6 +263,13 @@ namespace EVAL_ADA4558_UI
     }
 
     /// <summary>
+    /// Held by EEPROM_Read and the write methods from setting a frame's data until its last flag
+    /// check, so a request started meanwhile waits its turn instead of overwriting the shared
+    /// frame data and response flag.
+    /// </summary>
+    private readonly SemaphoreSlim diagFrameLock = new SemaphoreSlim(1, 1);
+
+    /// <summary>
     /// Writes one 32-bit EEPROM word: the address goes in DATA1 and the value's bytes go least
     /// significant first in DATA2..DATA5. For example, 0x12345678 is sent as 78 56 34 12. The frame
     /// is sent up to four times, and the method returns false if no attempt was confirmed.
@@ -277,38 +285,46 @@ namespace EVAL_ADA4558_UI
 
 
 
-      ada4558DiagFrames.Write_EEPROM_Request.DATA1 = addr;
-      ada4558DiagFrames.Write_EEPROM_Request.DATA2 = Data1;
-      ada4558DiagFrames.Write_EEPROM_Request.DATA3 = Data2;
-      ada4558DiagFrames.Write_EEPROM_Request.DATA4 = Data3;
-      ada4558DiagFrames.Write_EEPROM_Request.DATA5 = Data4;
+      await diagFrameLock.WaitAsync();
+      try
+      {
+        ada4558DiagFrames.Write_EEPROM_Request.DATA1 = addr;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA2 = Data1;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA3 = Data2;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA4 = Data3;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA5 = Data4;
 
-      sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
-      // The 400 ms wait is longer than the 300 ms used for register writes. It gives the chip time
-      // to answer before UUD_Response_Positive is sampled; a shorter wait could read the flag
-      // before the reply arrives and cause needless resends.
-      await Task.Delay(400);
+        sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
+        // The 400 ms wait is longer than the 300 ms used for register writes. It gives the chip time
+        // to answer before UUD_Response_Positive is sampled; a shorter wait could read the flag
+        // before the reply arrives and cause needless resends.
+        await Task.Delay(400);
 
-      // The positive-response flag is read after the wait, so it reflects whatever reply arrived
-      // for the most recent frame.
-      write_success = ada4558DiagFrames.UUD_Response_Positive;
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
-        await Task.Delay(400);
+        // The positive-response flag is read after the wait, so it reflects whatever reply arrived
+        // for the most recent frame.
         write_success = ada4558DiagFrames.UUD_Response_Positive;
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
+          await Task.Delay(400);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
+          await Task.Delay(400);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
+          await Task.Delay(400);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
       }
-      if (!write_success)
+      finally
       {
-        sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
-        await Task.Delay(400);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
-      }
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
-        await Task.Delay(400);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
+        diagFrameLock.Release();
       }
       return write_success;
     }
@@ -325,31 +341,39 @@ namespace EVAL_ADA4558_UI
       byte Data1 = (byte)(data_in & 0x000000ff);
       byte Data2 = (byte)((data_in >> 8) & 0x000000ff);
 
-      ada4558DiagFrames.Write_System_Reg_2Byte.DATA1 = addr;
-      ada4558DiagFrames.Write_System_Reg_2Byte.DATA2 = Data1;
-      ada4558DiagFrames.Write_System_Reg_2Byte.DATA3 = Data2;
+      await diagFrameLock.WaitAsync();
+      try
+      {
+        ada4558DiagFrames.Write_System_Reg_2Byte.DATA1 = addr;
+        ada4558DiagFrames.Write_System_Reg_2Byte.DATA2 = Data1;
+        ada4558DiagFrames.Write_System_Reg_2Byte.DATA3 = Data2;
 
-      sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
-      await Task.Delay(300);
+        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
+        await Task.Delay(300);
 
-      write_success = ada4558DiagFrames.UUD_Response_Positive;
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
-        await Task.Delay(300);
         write_success = ada4558DiagFrames.UUD_Response_Positive;
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
       }
-      if (!write_success)
+      finally
       {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
-        await Task.Delay(300);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
-      }
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
-        await Task.Delay(300);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
+        diagFrameLock.Release();
       }
       return write_success;
     }
@@ -367,33 +391,41 @@ namespace EVAL_ADA4558_UI
       byte Data3 = (byte)((data_in >> 16) & 0x000000ff);
       byte Data4 = (byte)((data_in >> 24) & 0x000000ff);
 
-      ada4558DiagFrames.Write_System_Reg_4Byte.DATA1 = addr;
-      ada4558DiagFrames.Write_System_Reg_4Byte.DATA2 = Data1;
-      ada4558DiagFrames.Write_System_Reg_4Byte.DATA3 = Data2;
-      ada4558DiagFrames.Write_System_Reg_4Byte.DATA4 = Data3;
-      ada4558DiagFrames.Write_System_Reg_4Byte.DATA5 = Data4;
+      await diagFrameLock.WaitAsync();
+      try
+      {
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA1 = addr;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA2 = Data1;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA3 = Data2;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA4 = Data3;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA5 = Data4;
 
-      sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
-      await Task.Delay(300);
+        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
+        await Task.Delay(300);
 
-      write_success = ada4558DiagFrames.UUD_Response_Positive;
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
-        await Task.Delay(300);
         write_success = ada4558DiagFrames.UUD_Response_Positive;
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
+        if (!write_success)
+        {
+          sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
+          await Task.Delay(300);
+          write_success = ada4558DiagFrames.UUD_Response_Positive;
+        }
       }
-      if (!write_success)
+      finally
       {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
-        await Task.Delay(300);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
-      }
-      if (!write_success)
-      {
-        sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
-        await Task.Delay(300);
-        write_success = ada4558DiagFrames.UUD_Response_Positive;
+        diagFrameLock.Release();
       }
       return write_success;
     }
@@ -401,8 +433,8 @@ namespace EVAL_ADA4558_UI
    
     /// <summary>
     /// Each single-word button writes one EEPROM address on its own. Unlike the bulk actions, these
-    /// handlers do not disable other buttons, so clicks made during a write can overlap on the
-    /// shared frames.
+    /// handlers do not disable other buttons; a click made during a write waits in EEPROM_Write
+    /// until that write is done.
     /// </summary>
     private async void WriteFlash0x1E_Button_Click(object sender, EventArgs e)
     {

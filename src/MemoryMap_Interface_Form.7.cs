@@ -376,7 +376,13 @@ namespace EVAL_ADA4558_UI
             memInterface_LoadFromFile_btn.Enabled = false; 
             string path = Path.GetDirectoryName(Application.ExecutablePath) + @"\EEPROM_Data.dat";
             // The load always reads the fixed file name next to the executable, which is the same
-            // path the save button writes to.
+            // path the save button writes to. Until a save has made it, there is nothing to load.
+            if (!File.Exists(path))
+            {
+                MessageBox.Show("No saved data file found", "Load from file", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                memInterface_LoadFromFile_btn.Enabled = true;
+                return;
+            }
             List<string> fileRows = File.ReadAllLines(path).ToList();
             foreach (string row in fileRows)
             {
@@ -385,8 +391,8 @@ namespace EVAL_ADA4558_UI
                 // cells[2] and cells[3]. The save and load layouts must change together.
                 string[] cells = row.Split('\t', ' ');   
                 // Header rows written by the save button begin with "// ", so their first cell is
-                // "//" and they are skipped.
-                if (cells[0] != "//")
+                // "//" and they are skipped, as are blank rows and rows too short to hold a word.
+                if (cells[0] != "//" && cells.Length >= 4)
                 {
                         // The keys keep the trailing colon because the split is only on tab and
                         // space. A row whose key matches no case is ignored, and its boxes keep

@@ -28,6 +28,8 @@ namespace EVAL_ADA4558_Tests
         public readonly SysRegisters SysRegisters = new SysRegisters();
         public readonly List<byte[]> Sent = new List<byte[]>();
         public readonly List<string> MessageBoxes = new List<string>();
+        // How many of the next frames the bus loses before the device sees them.
+        public int Lost;
         public readonly MemoryMap_Interface_Form Form;
         private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 20 };
 
@@ -36,6 +38,11 @@ namespace EVAL_ADA4558_Tests
             Form = Program.JoinForm(null, Frames, Eeprom, SysRegisters, frame =>
             {
                 Sent.Add(frame);
+                if (Lost > 0)
+                {
+                    Lost--;
+                    return;
+                }
                 byte[] answer = Device.Answer(frame);
                 if (answer != null)
                 {

@@ -159,6 +159,19 @@ namespace EVAL_ADA4558_Tests
                 h.Click("WriteFlash0x05_Button", () => h.MessageBoxes.Count > 0);
                 Assert.Equal(new[] { "Input check" }, h.MessageBoxes);
                 Assert.Equal(sent, h.Sent.Count);
+
+                // A word written while another write still waits for its answer takes its turn:
+                // the first write's lost frame goes out again with its own address and data.
+                Button first = h.Find<Button>("WriteFlash0x01_Button"), second = h.Find<Button>("WriteFlash0x02_Button");
+                h.Box(Hi(0x01)).Text = "1111";
+                h.Box(Lo(0x01)).Text = "2222";
+                h.Box(Hi(0x02)).Text = "3333";
+                h.Box(Lo(0x02)).Text = "4444";
+                h.Lost = 1;
+                first.PerformClick();
+                h.Click("WriteFlash0x02_Button", () => first.Enabled && second.Enabled);
+                Assert.Equal(0x11112222u, h.ToDevice(d => d.Read_EEPROM_Request, 0x01));
+                Assert.Equal(0x33334444u, h.ToDevice(d => d.Read_EEPROM_Request, 0x02));
             });
         }
 
@@ -213,6 +226,11 @@ namespace EVAL_ADA4558_Tests
             FormHarness.Run(h =>
             {
                 h.ShowEEPROM();
+                // Before anything is saved, the load says so and its button stays usable.
+                h.Click("memInterface_LoadFromFile_btn", () => h.MessageBoxes.Count > 0);
+                Assert.Equal(new[] { "Load from file" }, h.MessageBoxes);
+                Assert.True(h.Find<Button>("memInterface_LoadFromFile_btn").Enabled);
+
                 foreach (byte a in Listed)
                 {
                     h.Box(Hi(a)).Text = "1" + a.ToString("X3");
