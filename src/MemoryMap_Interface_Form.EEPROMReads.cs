@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using ada4558DiagFrames = EVAL_ADA4558_Library.Models.DiagFrame;
-using EEPROM_data_memMap = EVAL_ADA4558_Library.Models.EEPROM;
 
 
 namespace EVAL_ADA4558_UI

@@ -42,8 +42,7 @@ namespace EVAL_ADA4558_UI
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
                 // The cast keeps the bit pattern. Hi "8000" makes dataWrite negative as an int,
                 // yet it is sent as 0x80000000.
-                Boolean write = await EEPROM_Write(0x0A, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x0A, (uint)dataWrite);
                 // bool.ToString gives "True" or "False". This box is shared by every address, so
                 // it shows only the latest write.
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
@@ -73,8 +72,7 @@ namespace EVAL_ADA4558_UI
             {
                 // Same joining as at 0x0A. For example, hi "0001" and lo "0002" give 0x00010002.
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x09, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x09, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -99,8 +97,7 @@ namespace EVAL_ADA4558_UI
                 // Same joining as at 0x0A. The low half must stay at or below 0xFFFF, or it spills
                 // into the high half.
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x08, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x08, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -123,8 +120,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x07, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x07, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -147,8 +143,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x06, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x06, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -171,8 +166,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x05, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x05, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -195,8 +189,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x04, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x04, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -219,8 +212,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x03, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x03, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -243,8 +235,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x02, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x02, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -267,8 +258,7 @@ namespace EVAL_ADA4558_UI
             if (ParseLo && ParseHi) // input verification by tryparse            
             {
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x01, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x01, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -293,8 +283,7 @@ namespace EVAL_ADA4558_UI
                 // Same joining as at 0x0A. Hi "FFFF" and lo "FFFF" give 0xFFFFFFFF once cast to
                 // uint.
                 int dataWrite = (dataWriteHi << 0x10) + dataWriteLo; // combine the ms 2 bytes and ls 2 bytes of the write form into 1 4byte int. 
-                Boolean write = await EEPROM_Write(0x00, (uint)dataWrite);
-                result = write;
+                result = await EEPROM_Write(0x00, (uint)dataWrite);
                 MemMap_EEPROMwriteResult_tbox.Text = result.ToString();
             }
             else
@@ -402,108 +391,108 @@ namespace EVAL_ADA4558_UI
                             case "0x00:":
                                 // The text is copied as read and is not checked here. A bad value
                                 // is caught only when the matching write method parses it.
-                                EEPROM_0x00_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x00_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x00_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x00_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x01:":
-                                EEPROM_0x01_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x01_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x01_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x01_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x02:":
-                                EEPROM_0x02_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x02_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x02_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x02_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x03:":
-                                EEPROM_0x03_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x03_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x03_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x03_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x04:":
-                                EEPROM_0x04_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x04_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x04_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x04_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x05:":
-                                EEPROM_0x05_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x05_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x05_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x05_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x06:":
-                                EEPROM_0x06_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x06_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x06_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x06_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x07:":
-                                EEPROM_0x07_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x07_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x07_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x07_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x08:":
-                                EEPROM_0x08_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x08_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x08_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x08_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x09:":
-                                EEPROM_0x09_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x09_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x09_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x09_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0A:":
-                                EEPROM_0x0A_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0A_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0A_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0A_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0B:":
-                                EEPROM_0x0B_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0B_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0B_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0B_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0C:":
-                                EEPROM_0x0C_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0C_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0C_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0C_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0D:":
-                                EEPROM_0x0D_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0D_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0D_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0D_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0E:":
-                                EEPROM_0x0E_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0E_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0E_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0E_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x0F:":
-                                EEPROM_0x0F_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x0F_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x0F_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x0F_dataLo_tbox.Text = cells[3];
                                 break;
 
                             // 0x12 and 0x17 to 0x1E are the only addresses outside 0x00 to 0x0F
                             // that are loaded. This list matches the rows the save button writes.
                             case "0x12:":
-                                EEPROM_0x12_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x12_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x12_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x12_dataLo_tbox.Text = cells[3];
                                 break;
 
                             case "0x17:":
-                                EEPROM_0x17_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x17_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x17_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x17_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x18:":
-                                EEPROM_0x18_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x18_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x18_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x18_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x19:":
-                                EEPROM_0x19_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x19_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x19_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x19_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x1A:":
-                                EEPROM_0x1A_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x1A_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x1A_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x1A_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x1B:":
-                                EEPROM_0x1B_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x1B_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x1B_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x1B_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x1C:":
-                                EEPROM_0x1C_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x1C_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x1C_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x1C_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x1D:":
-                                EEPROM_0x1D_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x1D_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x1D_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x1D_dataLo_tbox.Text = cells[3];
                                 break;
                             case "0x1E:":
-                                EEPROM_0x1E_dataHi_tbox.Text = cells[2].ToString();
-                                EEPROM_0x1E_dataLo_tbox.Text = cells[3].ToString();
+                                EEPROM_0x1E_dataHi_tbox.Text = cells[2];
+                                EEPROM_0x1E_dataLo_tbox.Text = cells[3];
                                 break;
                         } 
                 }
