@@ -7,7 +7,7 @@ namespace EVAL_ADA4558_UI
     {
         // Frame_0x18 View ref: "ADA4558_memory_map.h", line 85
         #region Pres_Coeff6 (register: 0x18) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff6_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff6_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x18_tbox.Text = String.Empty;
@@ -60,7 +60,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x1C View ref: "ADA4558_memory_map.h", line 86
         #region Pres_Coeff7 (register: 0x1C) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff7_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff7_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x1C_tbox.Text = String.Empty;
@@ -108,7 +108,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x20 View ref: "ADA4558_memory_map.h", line 87
         #region Pres_Coeff8 (register: 0x20) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff8_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff8_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x20_tbox.Text = String.Empty;
@@ -154,7 +154,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x24 View ref: "ADA4558_memory_map.h", line 88
         #region Pres_Coeff9 (register: 0x24) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff9_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff9_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x24_tbox.Text = String.Empty;
@@ -201,7 +201,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x28 View ref: "ADA4558_memory_map.h", line 89
         #region Pres_Coeff10 (register: 0x28) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff10_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff10_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x28_tbox.Text = String.Empty;
@@ -247,7 +247,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x2C View ref: "ADA4558_memory_map.h", line 90
         #region Pres_Coeff11 (register: 0x2C) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff11_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff11_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x2C_tbox.Text = String.Empty;
@@ -293,7 +293,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x30 View ref: "ADA4558_memory_map.h", line 91
         #region Pres_Coeff12 (register: 0x30) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff12_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff12_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x30_tbox.Text = String.Empty;
@@ -339,7 +339,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x34 View ref: "ADA4558_memory_map.h", line 92
         #region Pres_Coeff13 (register: 0x34) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff13_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff13_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x34_tbox.Text = String.Empty;
@@ -385,7 +385,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x38 View ref: "ADA4558_memory_map.h", line 93
         #region Pres_Coeff14 (register: 0x38) Read Method and Button Event
-        private async System.Threading.Tasks.Task P_Coeff14_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task P_Coeff14_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x38_tbox.Text = String.Empty;
@@ -432,7 +432,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x3C View ref: "ADA4558_memory_map.h", line 94
         #region EXT Temperature_Coeff_0 (Register: 0x3C) Read Method and Button Event
-        private async System.Threading.Tasks.Task Temp_Coeff_0_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Temp_Coeff_0_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x3C_tbox.Text = String.Empty;
@@ -479,7 +479,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x3E View ref: "ADA4558_memory_map.h", line 94
         #region EXT Temperature_Coeff_1 (Register: 0x3E) Read Method and Button Event
-        private async System.Threading.Tasks.Task Temp_Coeff_1_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Temp_Coeff_1_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x3E_tbox.Text = String.Empty;
@@ -525,7 +525,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x40 View ref: "ADA4558_memory_map.h", line 94
         #region EXT Temperature_Coeff_2 (Register: 0x40) Read Method and Button Event
-        private async System.Threading.Tasks.Task Temp_Coeff_2_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Temp_Coeff_2_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x40_tbox.Text = String.Empty;
@@ -571,7 +571,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x60 View ref: "ADA4558_memory_map.h", line 97
         #region INT_Temperature_Coeff_0 (register: 0x60) Read Method and Button Event
-        private async System.Threading.Tasks.Task Int_Temp_Coeff_0_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Int_Temp_Coeff_0_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x60_tbox.Text = String.Empty;
@@ -618,7 +618,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x62 View ref: "ADA4558_memory_map.h", line 98
         #region INT_Temperature_Coeff_1 (Register: 0x62) Read Method and Button Event
-        private async System.Threading.Tasks.Task Int_Temp_Coeff_1_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Int_Temp_Coeff_1_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x62_tbox.Text = String.Empty;
@@ -664,7 +664,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x64 View ref: "ADA4558_memory_map.h", line 99
         #region PGA_VICM (Register: 0x64) Read Method and Button Event
-        private async System.Threading.Tasks.Task PGA_VICM_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task PGA_VICM_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x64_tbox.Text = String.Empty;
@@ -710,7 +710,7 @@ namespace EVAL_ADA4558_UI
 
         // Frame_0x66 View ref: "ADA4558_memory_map.h", line 100
         #region Temperature_Coeff_K (Register: 0x66) Read Method and Button Event
-        private async System.Threading.Tasks.Task Temp_Coeff_K_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task Temp_Coeff_K_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x66_tbox.Text = String.Empty;
@@ -756,7 +756,7 @@ namespace EVAL_ADA4558_UI
 
         //Frame_0x90 View ref: "ADA4558_memory_map.h", line 115
         #region ADC_Raw_Data_Pressure (Register: 0x90) Read Method and Button Event
-        private async System.Threading.Tasks.Task ADC_Data_Pres_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task ADC_Data_Pres_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x90_tbox.Text = String.Empty;
@@ -803,7 +803,7 @@ namespace EVAL_ADA4558_UI
 
         //Frame_0x91 View ref: "ADA4558_memory_map.h", line 116
         #region ADC_Raw_Data_(int) Temperature (Register: 0x91) Read Method and Button Event
-        private async System.Threading.Tasks.Task ADC_Data_Temp_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task ADC_Data_Temp_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x91_tbox.Text = String.Empty;
@@ -843,13 +843,13 @@ namespace EVAL_ADA4558_UI
         /// </summary>
         private async void ADC_data_extTs_read_btn_Click(object sender, EventArgs e) // Event Name "ADC_Data_temp_read_btn_Click"
         {
-            await ADC_data_exTs_Read_Method();
+            await ADC_data_extTs_Read_Method();
         }
         #endregion
 
         //Frame_0x92 View ref: "ADA4558_memory_map.h", line 117
         #region ADC_Raw_Data_Ext (Register: 0x92) Read Method and Button Event
-        private async System.Threading.Tasks.Task ADC_data_exTs_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task ADC_data_extTs_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x92_tbox.Text = String.Empty;
@@ -895,7 +895,7 @@ namespace EVAL_ADA4558_UI
 
         //Frame_0x93 View ref: "ADA4558_memory_map.h", line 118
         #region ADC_Raw_Data_Ext_Ref (Register: 0x93) Read Method and Button Event
-        private async System.Threading.Tasks.Task ADC_Data_ExtTs_Ref_Read_Method() // Invoked from asyncAllReadRegistersButton_Click() event
+        private async System.Threading.Tasks.Task ADC_Data_ExtTs_Ref_Read_Method() // Invoked from memInterface_En_ReadAllSysReg_btn_Click() event
         {
             // Reset the Textbox content
             LIN_Reg_0x93_tbox.Text = String.Empty;

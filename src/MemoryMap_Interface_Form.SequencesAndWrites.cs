@@ -99,7 +99,7 @@ namespace EVAL_ADA4558_UI
       await Temp_Coeff_K_Read_Method();
       await ADC_Data_Pres_Read_Method();
       await ADC_Data_Temp_Read_Method();
-      await ADC_data_exTs_Read_Method();
+      await ADC_data_extTs_Read_Method();
       await ADC_Data_ExtTs_Ref_Read_Method();
       await ADC_Data_Pres_S1_Read_Method();
       await PGA_Ctrl_Read_Method();
@@ -278,10 +278,10 @@ namespace EVAL_ADA4558_UI
     {
       bool write_success = false;
 
-      byte Data1 = (byte)(data_in & 0x000000ff);
-      byte Data2 = (byte)((data_in >> 8) & 0x000000ff);
-      byte Data3 = (byte)((data_in >> 16) & 0x000000ff);
-      byte Data4 = (byte)((data_in >> 24) & 0x000000ff);
+      byte Byte0 = (byte)(data_in & 0x000000ff);
+      byte Byte1 = (byte)((data_in >> 8) & 0x000000ff);
+      byte Byte2 = (byte)((data_in >> 16) & 0x000000ff);
+      byte Byte3 = (byte)((data_in >> 24) & 0x000000ff);
 
 
 
@@ -289,10 +289,10 @@ namespace EVAL_ADA4558_UI
       try
       {
         ada4558DiagFrames.Write_EEPROM_Request.DATA1 = addr;
-        ada4558DiagFrames.Write_EEPROM_Request.DATA2 = Data1;
-        ada4558DiagFrames.Write_EEPROM_Request.DATA3 = Data2;
-        ada4558DiagFrames.Write_EEPROM_Request.DATA4 = Data3;
-        ada4558DiagFrames.Write_EEPROM_Request.DATA5 = Data4;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA2 = Byte0;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA3 = Byte1;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA4 = Byte2;
+        ada4558DiagFrames.Write_EEPROM_Request.DATA5 = Byte3;
 
         sendDiagFrame(ada4558DiagFrames.Write_EEPROM_Request.UUD_Frame);
         // The 400 ms wait is longer than the 300 ms used for register writes. It gives the chip time
@@ -338,15 +338,15 @@ namespace EVAL_ADA4558_UI
     {
       bool write_success = false;
 
-      byte Data1 = (byte)(data_in & 0x000000ff);
-      byte Data2 = (byte)((data_in >> 8) & 0x000000ff);
+      byte Byte0 = (byte)(data_in & 0x000000ff);
+      byte Byte1 = (byte)((data_in >> 8) & 0x000000ff);
 
       await diagFrameLock.WaitAsync();
       try
       {
         ada4558DiagFrames.Write_System_Reg_2Byte.DATA1 = addr;
-        ada4558DiagFrames.Write_System_Reg_2Byte.DATA2 = Data1;
-        ada4558DiagFrames.Write_System_Reg_2Byte.DATA3 = Data2;
+        ada4558DiagFrames.Write_System_Reg_2Byte.DATA2 = Byte0;
+        ada4558DiagFrames.Write_System_Reg_2Byte.DATA3 = Byte1;
 
         sendDiagFrame(ada4558DiagFrames.Write_System_Reg_2Byte.UUD_Frame);
         await Task.Delay(300);
@@ -386,19 +386,19 @@ namespace EVAL_ADA4558_UI
     {
       bool write_success = false;
 
-      byte Data1 = (byte)(data_in & 0x000000ff);
-      byte Data2 = (byte)((data_in >> 8) & 0x000000ff);
-      byte Data3 = (byte)((data_in >> 16) & 0x000000ff);
-      byte Data4 = (byte)((data_in >> 24) & 0x000000ff);
+      byte Byte0 = (byte)(data_in & 0x000000ff);
+      byte Byte1 = (byte)((data_in >> 8) & 0x000000ff);
+      byte Byte2 = (byte)((data_in >> 16) & 0x000000ff);
+      byte Byte3 = (byte)((data_in >> 24) & 0x000000ff);
 
       await diagFrameLock.WaitAsync();
       try
       {
         ada4558DiagFrames.Write_System_Reg_4Byte.DATA1 = addr;
-        ada4558DiagFrames.Write_System_Reg_4Byte.DATA2 = Data1;
-        ada4558DiagFrames.Write_System_Reg_4Byte.DATA3 = Data2;
-        ada4558DiagFrames.Write_System_Reg_4Byte.DATA4 = Data3;
-        ada4558DiagFrames.Write_System_Reg_4Byte.DATA5 = Data4;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA2 = Byte0;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA3 = Byte1;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA4 = Byte2;
+        ada4558DiagFrames.Write_System_Reg_4Byte.DATA5 = Byte3;
 
         sendDiagFrame(ada4558DiagFrames.Write_System_Reg_4Byte.UUD_Frame);
         await Task.Delay(300);

@@ -93,7 +93,7 @@ namespace EVAL_ADA4558_UI
 
         private async void Fault_Log_Enables_write_btn_Click(object sender, EventArgs e)
         {
-            await Fault_Log_Enables_Method();
+            await Fault_Log_Enables_write_Method();
         }
 
         private async void Silicon_Rev_ID_write_btn_Click(object sender, EventArgs e)
@@ -824,7 +824,7 @@ namespace EVAL_ADA4558_UI
             }
             Fault_Enables_write_btn.Enabled = true;
         }
-        private async Task Fault_Log_Enables_Method()
+        private async Task Fault_Log_Enables_write_Method()
         {
             Fault_Log_Enables_write_btn.Enabled = false;
             MemMap_SysReg_WriteResult_tbox.Text = "";

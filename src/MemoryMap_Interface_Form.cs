@@ -22,7 +22,7 @@ namespace EVAL_ADA4558_UI
             InitializeComponent();
         }
 
-        #region Delegates (Invouke the UI Thread from other threads)
+        #region Delegates (Invoke the UI Thread from other threads)
         /// <summary>
         /// Marshals the write onto the UI thread when called from another thread. Invoke blocks the
         /// caller until the UI thread has applied the text, so calling it while the UI thread waits
@@ -59,163 +59,163 @@ namespace EVAL_ADA4558_UI
         /// Shows one stored 32-bit word as two 4-digit hex halves in the boxes for that address.
         /// Addresses outside 0x00 to 0x1E match no branch and change nothing.
         /// </summary>
-        public void set_EEPROM_Label(int addr, uint data32Byte)
+        public void set_EEPROM_Label(int addr, uint data32Bit)
         {
             if (addr == 0x00)
             {
                 // X4 pads each half to four digits, so a half of 0x00AB shows as "00AB".
-                Set_tbox_Text(this.EEPROM_0x00_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x00_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x00_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x00_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x01)
             {
-                Set_tbox_Text(this.EEPROM_0x01_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x01_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x01_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x01_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x02)
             {
-                Set_tbox_Text(this.EEPROM_0x02_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x02_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x02_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x02_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x03)
             {
-                Set_tbox_Text(this.EEPROM_0x03_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x03_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x03_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x03_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x04)
             {
-                Set_tbox_Text(this.EEPROM_0x04_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x04_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x04_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x04_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x05)
             {
-                Set_tbox_Text(this.EEPROM_0x05_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x05_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x05_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x05_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x06)
             {
-                Set_tbox_Text(this.EEPROM_0x06_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x06_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x06_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x06_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x07)
             {
-                Set_tbox_Text(this.EEPROM_0x07_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x07_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x07_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x07_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x08)
             {
-                Set_tbox_Text(this.EEPROM_0x08_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x08_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x08_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x08_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x09)
             {
-                Set_tbox_Text(this.EEPROM_0x09_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x09_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x09_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x09_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0A)
             {
-                Set_tbox_Text(this.EEPROM_0x0A_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0A_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0A_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0A_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0B)
             {
-                Set_tbox_Text(this.EEPROM_0x0B_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0B_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0B_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0B_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0C)
             {
-                Set_tbox_Text(this.EEPROM_0x0C_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0C_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0C_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0C_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0D)
             {
-                Set_tbox_Text(this.EEPROM_0x0D_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0D_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0D_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0D_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0E)
             {
-                Set_tbox_Text(this.EEPROM_0x0E_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0E_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0E_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0E_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x0F)
             {
-                Set_tbox_Text(this.EEPROM_0x0F_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x0F_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0F_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x0F_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x10)
             {
-                Set_tbox_Text(this.EEPROM_0x10_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x10_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x10_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x10_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x11)
             {
-                Set_tbox_Text(this.EEPROM_0x11_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x11_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x11_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x11_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x12)
             {
-                Set_tbox_Text(this.EEPROM_0x12_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x12_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x12_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x12_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x13)
             {
-                Set_tbox_Text(this.EEPROM_0x13_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x13_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x13_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x13_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x14)
             {
-                Set_tbox_Text(this.EEPROM_0x14_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x14_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x14_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x14_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x15)
             {
-                Set_tbox_Text(this.EEPROM_0x15_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x15_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x15_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x15_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x16)
             {
-                Set_tbox_Text(this.EEPROM_0x16_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x16_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x16_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x16_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x17)
             {
-                Set_tbox_Text(this.EEPROM_0x17_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x17_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x17_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x17_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x18)
             {
-                Set_tbox_Text(this.EEPROM_0x18_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x18_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x18_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x18_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x19)
             {
-                Set_tbox_Text(this.EEPROM_0x19_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x19_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x19_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x19_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x1A)
             {
-                Set_tbox_Text(this.EEPROM_0x1A_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x1A_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1A_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1A_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x1B)
             {
-                Set_tbox_Text(this.EEPROM_0x1B_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x1B_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1B_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1B_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x1C)
             {
-                Set_tbox_Text(this.EEPROM_0x1C_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x1C_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1C_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1C_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x1D)
             {
-                Set_tbox_Text(this.EEPROM_0x1D_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x1D_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1D_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1D_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
             if (addr == 0x1E)
             {
-                Set_tbox_Text(this.EEPROM_0x1E_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Byte).ToString("X4"));
-                Set_tbox_Text(this.EEPROM_0x1E_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Byte).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1E_dataHi_tbox, TextConnectorProcessor.getUpperWord(data32Bit).ToString("X4"));
+                Set_tbox_Text(this.EEPROM_0x1E_dataLo_tbox, TextConnectorProcessor.getLowerWord(data32Bit).ToString("X4"));
             }
         }
         /// <summary>
@@ -438,16 +438,16 @@ namespace EVAL_ADA4558_UI
         /// </summary>
         public void passSharedResources(
             SerialPort port,
-            ADA4558 a,
-            DiagFrame d,
-            EEPROM e,
-            SysRegisters sr)
+            ADA4558 ada4558,
+            DiagFrame diagFrames,
+            EEPROM eeprom,
+            SysRegisters sysRegisters)
         {
             this.serialCOM_Port = port;
-            this.ada4558Model = a;
-            this.ada4558DiagFrames = d;
-            this.EEPROM_data_memMap = e;
-            this.LIN_Registers_memMap = sr;
+            this.ada4558Model = ada4558;
+            this.ada4558DiagFrames = diagFrames;
+            this.EEPROM_data_memMap = eeprom;
+            this.LIN_Registers_memMap = sysRegisters;
         }
         /// <summary>
         /// Hands over the main window's send and display callbacks. sendDiagFrame stays unset until
@@ -494,9 +494,9 @@ namespace EVAL_ADA4558_UI
         /// <summary>
         /// Awaits Task.Delay so the UI thread stays responsive during the reply wait.
         /// </summary>
-        private async Task asyncDelaymS(int i)
+        private async Task asyncDelaymS(int milliseconds)
         {
-            await Task.Delay(i);
+            await Task.Delay(milliseconds);
         }
 
         #endregion

@@ -8,17 +8,17 @@ namespace EVAL_ADA4558_Library.DataAccess.TextHelpers
         /// <summary>
         /// The upper 16 bits: 0x1234ABCD gives 0x1234.
         /// </summary>
-        public static uint getUpperWord(uint data32Byte)
+        public static uint getUpperWord(uint data32Bit)
         {
-            return data32Byte >> 16;
+            return data32Bit >> 16;
         }
 
         /// <summary>
         /// The lower 16 bits: 0x1234ABCD gives 0xABCD.
         /// </summary>
-        public static uint getLowerWord(uint data32Byte)
+        public static uint getLowerWord(uint data32Bit)
         {
-            return data32Byte & 0xFFFF;
+            return data32Bit & 0xFFFF;
         }
     }
 }
