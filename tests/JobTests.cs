@@ -18,7 +18,7 @@ namespace EVAL_ADA4558_Tests
         private static string Lo(byte address) { return "EEPROM_0x" + address.ToString("X2") + "_dataLo_tbox"; }
 
         [Fact]
-        public void J1_SwitchingTheViewShowsOneMemoryAtATime()
+        public void SwitchingTheViewShowsOneMemoryAtATime()
         {
             FormHarness.Run(h =>
             {
@@ -42,7 +42,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J2_AWriteIsRefusedUntilConfigurationModeIsEnabled()
+        public void AWriteIsRefusedUntilConfigurationModeIsEnabled()
         {
             FormHarness.Run(h =>
             {
@@ -59,7 +59,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J3_ReadingARegisterShowsTheDevicesValueInItsFormat()
+        public void ReadingARegisterShowsTheDevicesValueInItsFormat()
         {
             FormHarness.Run(h =>
             {
@@ -76,7 +76,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J4_WritingARegisterReachesTheDevice_BadHexSendsNothing()
+        public void WritingARegisterReachesTheDevice_BadHexSendsNothing()
         {
             FormHarness.Run(h =>
             {
@@ -111,7 +111,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J5_ReadAllFillsEveryRegisterBox()
+        public void ReadAllFillsEveryRegisterBox()
         {
             FormHarness.Run(h =>
             {
@@ -127,7 +127,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J6_ReadingAnEEPROMWordShowsItsHalves()
+        public void ReadingAnEEPROMWordShowsItsHalves()
         {
             FormHarness.Run(h =>
             {
@@ -141,7 +141,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J7_WritingAnEEPROMWordJoinsItsHalves_BadHexSendsNothing()
+        public void WritingAnEEPROMWordJoinsItsHalves_BadHexSendsNothing()
         {
             FormHarness.Run(h =>
             {
@@ -176,7 +176,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J8_ReadAllFillsTheListedEEPROMWords()
+        public void ReadAllFillsTheListedEEPROMWords()
         {
             FormHarness.Run(h =>
             {
@@ -193,7 +193,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J9_WriteAllIsTrueOnlyWhenEveryWordIsWritten()
+        public void WriteAllIsTrueOnlyWhenEveryWordIsWritten()
         {
             FormHarness.Run(h =>
             {
@@ -218,7 +218,7 @@ namespace EVAL_ADA4558_Tests
         }
 
         [Fact]
-        public void J10_J11_SavedEEPROMBoxesLoadAgain()
+        public void SavedEEPROMBoxesLoadAgain()
         {
             // The save job opens the file in Notepad: the stand-in in stubs/ serves.
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs"));
